@@ -35,17 +35,14 @@ namespace GLSALESUNITS
 		/// </summary>
 		public object CallObject(object s_objtag)
 		{
-			GLSalesUnits obj = default(GLSalesUnits);
-			string ErrorMsg = "";
+			GLSalesUnits obj;
 			DLLModule.sErrMsg = "";
 			DLLModule.sisCallObj = true;
 			DLLModule.Para2Var(s_objtag);
 			DLLModule.InitSetup();
 			obj = new GLSalesUnits();
 			obj.Show();
-			obj = null;
-			ErrorMsg = DLLModule.sErrMsg;
-			return ErrorMsg;
+			return DLLModule.sErrMsg;
 		}
 
 		/// <summary>
