@@ -51,14 +51,11 @@ namespace GLSALESUNITS
 		/// </summary>
 		public System.Windows.Forms.Form CallForm(object s_objtag)
 		{
-			GLSalesUnits obj = default(GLSalesUnits);
-			string ErrorMsg = "";
 			DLLModule.sErrMsg = "";
 			DLLModule.sisCallObj = true;
 			DLLModule.Para2Var(s_objtag);
 			DLLModule.InitSetup();
-			obj = new GLSalesUnits();
-			return obj;
+			return new GLSalesUnits();
 
 		}
 
